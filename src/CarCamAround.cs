@@ -39,9 +39,8 @@ public class CarCamAround : MonoBehaviour
 			// Calculate the current rotation angles
 			float wantedHeight = 30;
 
-			float currentRotationAngle = transform.eulerAngles.y;
 			float currentHeight = transform.position.y;
-			currentRotationAngle = wantedRotationAngle;
+			float currentRotationAngle = wantedRotationAngle;
 			// Damp the height
 			currentHeight = Mathf.Lerp (currentHeight, wantedHeight, heightDamping* Time.deltaTime);
 		
