@@ -56,9 +56,9 @@ public class CarCamAround : MonoBehaviour
 			transform.position = Vector3.Lerp(transform.position,p,Time.deltaTime*10);
 			
 			// Always look at the target
-			var target2 = target.position;
-			target2.y = 0;
-			transform.LookAt (target2);
+			var groundPoint = target.position;
+			groundPoint.y = 0;
+			transform.LookAt (groundPoint);
 		
 	}
 
